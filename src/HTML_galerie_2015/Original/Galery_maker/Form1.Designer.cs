@@ -15,7 +15,7 @@ using System.Windows.Forms;
 namespace WindowsApplication1
 {
 	[DesignerGenerated]
-	public class Form1 : Form
+	public partial class Form1 : Form
 	{
 		// Methods
 		public Form1()
@@ -689,13 +689,13 @@ namespace WindowsApplication1
 			int lastIndex = this.Nazev.Count - 1;
 			try
 			{
-				if (!Directory.Exists(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie))
+				if (!Directory.Exists(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie))
 				{
-					FileSystem.MkDir(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie);
+					FileSystem.MkDir(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie);
 				}
-				if (!Directory.Exists(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\thumb"))
+				if (!Directory.Exists(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "thumb"))
 				{
-					FileSystem.MkDir(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\thumb");
+					FileSystem.MkDir(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "thumb");
 				}
 			}
 			catch (Exception exception)
@@ -703,7 +703,7 @@ namespace WindowsApplication1
 				ProjectData.SetProjectError(exception);
 				ProjectData.ClearProjectError();
 			}
-			StreamWriter index = new StreamWriter(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\index.htm", false, this.Jazyk);
+			StreamWriter index = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "index.htm", false, this.Jazyk);
 			index.WriteLine("<meta http-equiv=\"Content-Language\" content=\"cs\">");
 			index.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1250\">");
 			index.WriteLine("<title>Galerie</title>");
@@ -725,7 +725,7 @@ namespace WindowsApplication1
 				{
 					if (Operators.CompareString(fileName, string.Empty, false) != 0)
 					{
-						image = Image.FromFile(this.AdresarInput + @"\" + fileName);
+						image = Image.FromFile(this.AdresarInput + Path.DirectorySeparatorChar + fileName);
 					}
 					if (this.r1.Checked)
 					{
@@ -745,15 +745,15 @@ namespace WindowsApplication1
 					}
 					if (this.chneupravovat.Checked)
 					{
-						File.Copy(this.AdresarInput + @"\" + fileName, this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\" + fileName);
+						File.Copy(this.AdresarInput + Path.DirectorySeparatorChar + fileName, this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + fileName);
 					}
 					else
 					{
-						resized.Save(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\" + fileName, ImageFormat.Jpeg);
+						resized.Save(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + fileName, ImageFormat.Jpeg);
 					}
-					File.SetAttributes(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\" + fileName, FileAttributes.Normal);
-					thumb.Save(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\thumb\" + fileName, ImageFormat.Jpeg);
-					File.SetAttributes(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\thumb\" + fileName, FileAttributes.Normal);
+					File.SetAttributes(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + fileName, FileAttributes.Normal);
+					thumb.Save(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "thumb" + Path.DirectorySeparatorChar + fileName, ImageFormat.Jpeg);
+					File.SetAttributes(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "thumb" + Path.DirectorySeparatorChar + fileName, FileAttributes.Normal);
 					thumbSrc = "thumb/" + fileName;
 				}
 				catch (Exception exception)
@@ -777,7 +777,7 @@ namespace WindowsApplication1
 					string str6 = this.Nazev[i + 1];
 					str5 = Path.GetFileNameWithoutExtension(str6) + ".htm";
 				}
-				StreamWriter writer = new StreamWriter(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\" + str3 + ".htm", false, this.Jazyk);
+				StreamWriter writer = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + str3 + ".htm", false, this.Jazyk);
 				writer.WriteLine("<meta http-equiv=\"Content-Language\" content=\"cs\">");
 				writer.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1250\">");
 				writer.WriteLine("<title>Galerie</title>");
@@ -843,7 +843,7 @@ namespace WindowsApplication1
 		private void BW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			this.lblInfo.Text = Language.Labels[0x19];
-			Process.Start(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie + @"\index.htm");
+			Process.Start(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "index.htm");
 			this.progres1.Value = this.progres1.Maximum;
 		}
 
@@ -903,9 +903,9 @@ namespace WindowsApplication1
 			}
 			try
 			{
-				if (Directory.Exists(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie))
+				if (Directory.Exists(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie))
 				{
-					Directory.Delete(this.txtAdresarOutput.Text + @"\" + this.nazevGalerie, true);
+					Directory.Delete(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie, true);
 				}
 			}
 			catch (Exception exception)
@@ -1034,7 +1034,7 @@ namespace WindowsApplication1
 		private void lstObrazky_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.lblObrazek.Text = Conversions.ToString(this.lstObrazky.SelectedItem);
-			this.aktualniObrazek = Conversions.ToString(Operators.ConcatenateObject(this.AdresarInput + @"\", this.lstObrazky.SelectedItem));
+			this.aktualniObrazek = Conversions.ToString(Operators.ConcatenateObject(this.AdresarInput + Path.DirectorySeparatorChar, this.lstObrazky.SelectedItem));
 			this.picUkaz.ImageLocation = this.aktualniObrazek;
 			Bitmap bitmap = new Bitmap(this.aktualniObrazek);
 			this.picInfo.Text = "size: " + Conversions.ToString(bitmap.Width) + "; " + Conversions.ToString(bitmap.Height) + "| " + bitmap.PixelFormat.ToString();

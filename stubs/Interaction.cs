@@ -1,0 +1,27 @@
+// Stand-in for Microsoft.VisualBasic.Interaction.MsgBox, MsgBoxStyle and MsgBoxResult, which NuGet's
+// Microsoft.VisualBasic lacks: only the members and values that Album maker calls, shown by MessageBox.
+using System;
+using System.Windows.Forms;
+
+namespace Microsoft.VisualBasic
+{
+	public enum MsgBoxStyle
+	{
+		OkOnly = 0,
+		Critical = 16
+	}
+
+	public enum MsgBoxResult
+	{
+		Ok = 1
+	}
+
+	public static class Interaction
+	{
+		public static MsgBoxResult MsgBox(object Prompt, MsgBoxStyle Buttons, object Title)
+		{
+			MessageBoxIcon icon = (Buttons & MsgBoxStyle.Critical) != 0 ? MessageBoxIcon.Error : MessageBoxIcon.None;
+			return (MsgBoxResult)MessageBox.Show(Convert.ToString(Prompt), Convert.ToString(Title), MessageBoxButtons.OK, icon);
+		}
+	}
+}
