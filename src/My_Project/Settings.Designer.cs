@@ -2,7 +2,7 @@ namespace WindowsApplication1.My
 {
 	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
-	internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
+	internal sealed partial class MySettings : global::System.Configuration.ApplicationSettingsBase
 	{
 		private static bool addedHandler;
 		private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.SettingsBase.Synchronized(new MySettings())));
