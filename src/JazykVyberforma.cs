@@ -58,7 +58,7 @@ namespace WindowsApplication1
 						Labels[25] = "Dokončeno.";
 						
 						Labels[26] = "Nová_Galerie";
-						Labels[27] = "";
+						Labels[27] = "Smazat tuto složku i s celým obsahem? ";
 						Labels[28] = "";
 						
 						Tfotografie = "fotografie: ";
@@ -101,11 +101,11 @@ namespace WindowsApplication1
 						
 						Labels[22] = "Can´t make album, export files are open.";
 						Labels[23] = "Processing ...";
-						Labels[24] = "Chyba resamplování,";
+						Labels[24] = "Resampling error,";
 						Labels[25] = "Finished.";
 						
 						Labels[26] = "New_Album";
-						Labels[27] = "";
+						Labels[27] = "Delete this folder with all it holds? ";
 						Labels[28] = "";
 						
 						Tfotografie = "photo: ";

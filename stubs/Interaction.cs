@@ -8,12 +8,14 @@ namespace Microsoft.VisualBasic
 	public enum MsgBoxStyle
 	{
 		OkOnly = 0,
+		YesNo = 4,
 		Critical = 16
 	}
 
 	public enum MsgBoxResult
 	{
-		Ok = 1
+		Ok = 1,
+		Yes = 6
 	}
 
 	public static class Interaction
@@ -21,7 +23,7 @@ namespace Microsoft.VisualBasic
 		public static MsgBoxResult MsgBox(object Prompt, MsgBoxStyle Buttons, object Title)
 		{
 			MessageBoxIcon icon = (Buttons & MsgBoxStyle.Critical) != 0 ? MessageBoxIcon.Error : MessageBoxIcon.None;
-			return (MsgBoxResult)MessageBox.Show(Convert.ToString(Prompt), Convert.ToString(Title), MessageBoxButtons.OK, icon);
+			return (MsgBoxResult)MessageBox.Show(Convert.ToString(Prompt), Convert.ToString(Title), (MessageBoxButtons)(Buttons & MsgBoxStyle.YesNo), icon);
 		}
 	}
 }

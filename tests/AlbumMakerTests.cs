@@ -22,6 +22,7 @@ namespace AlbumMaker.Tests
 		private readonly string photos;
 		private readonly string output;
 		private readonly MySettings settings = MySettingsProperty.Settings;
+		private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
 
 		public AlbumMakerTests()
 		{
@@ -44,6 +45,7 @@ namespace AlbumMaker.Tests
 
 		public void Dispose()
 		{
+			this.answer.Dispose();
 			MyProject.Forms.Form1.Dispose();
 			try
 			{
@@ -78,6 +80,22 @@ namespace AlbumMaker.Tests
 		{
 			DataObject data = new DataObject(DataFormats.FileDrop, new string[] { path });
 			Raise(form, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+		}
+
+		// Presses the button of that text in the next message box that the program shows.
+		private void Answer(string button)
+		{
+			EventHandler press = null;
+			press = delegate
+			{
+				foreach (Button shown in Application.OpenForms.Cast<Form>().Where(open => !(open is Form1)).SelectMany(open => open.Controls.OfType<Button>()).Where(b => b.Text.Replace("&", "") == button).ToArray())
+				{
+					this.answer.Tick -= press;
+					shown.PerformClick();
+				}
+			};
+			this.answer.Tick += press;
+			this.answer.Start();
 		}
 
 		// The worker's completion is posted to a message loop that no test runs, so that it never
@@ -125,6 +143,17 @@ namespace AlbumMaker.Tests
 			Assert.Equal("Vytvořit album", form.btVytvorit.Text);
 			Assert.Equal("Seznam fotografií je prázdný", form.lblPocet.Text);
 			Assert.False(form.btVytvorit.Visible || form.radViewer.Visible || form.radNastaveni.Visible);
+		}
+
+		[Fact]
+		public void StartWithAnUnreadablePhotoSaysSoAndListsNothing()
+		{
+			File.WriteAllText(Path.Combine(this.photos, "bad.jpg"), "");
+			this.Answer("OK");
+			Form1 form = Start();
+			Assert.Empty(form.lstObrazky.Items);
+			Assert.Equal("List of photos is empty", form.lblPocet.Text);
+			Assert.False(form.btVytvorit.Visible);
 		}
 
 		[Fact]
@@ -191,6 +220,11 @@ namespace AlbumMaker.Tests
 			File.WriteAllText(Path.Combine(old, "old.txt"), "");
 			Form1 form = Start();
 			string[] names = form.lstObrazky.Items.Cast<string>().ToArray();
+			this.Answer("No");
+			form.btVytvorit.PerformClick();
+			Assert.True(File.Exists(Path.Combine(old, "old.txt")));
+			Assert.False(File.Exists(Path.Combine(old, "index.htm")));
+			this.Answer("Yes");
 			string album = this.MakeAlbum(form);
 			Assert.False(File.Exists(Path.Combine(album, "old.txt")));
 			string index = File.ReadAllText(Path.Combine(album, "index.htm"));

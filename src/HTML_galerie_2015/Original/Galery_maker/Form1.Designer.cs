@@ -702,6 +702,7 @@ namespace WindowsApplication1
 			{
 				ProjectData.SetProjectError(exception);
 				ProjectData.ClearProjectError();
+				throw;
 			}
 			StreamWriter index = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "index.htm", false, this.Jazyk);
 			index.WriteLine("<meta http-equiv=\"Content-Language\" content=\"cs\">");
@@ -762,8 +763,12 @@ namespace WindowsApplication1
 					Exception exception2 = exception;
 					Interaction.MsgBox(Language.Labels[0x18] + exception2.Message, MsgBoxStyle.Critical, "");
 					this.BW.CancelAsync();
+					thumbSrc = null;
 					ProjectData.ClearProjectError();
 				}
+				image?.Dispose();
+				resized?.Dispose();
+				thumb?.Dispose();
 				string str3 = Path.GetFileNameWithoutExtension(fileName);
 				string str4 = "";
 				string str5 = "";
@@ -812,7 +817,7 @@ namespace WindowsApplication1
 				writer.WriteLine("</b></td></tr></table></div><p align=\"center\">");
 				writer.WriteLine("<img border=\"0\" src=\"");
 				writer.WriteLine(fileName);
-				writer.WriteLine("\"width=\"800\" height=\"600\"></p>");
+				writer.WriteLine("\"width=\"800\"></p>");
 				writer.WriteLine(this.txtScript2.Text);
 				writer.WriteLine("</BODY>");
 				writer.WriteLine("</HTML>");
@@ -824,10 +829,10 @@ namespace WindowsApplication1
 					index.WriteLine("</p>");
 				}
 				counter++;
-				index.WriteLine("<a href=\"" + str3 + ".htm\"</A>");
+				index.WriteLine("<a href=\"" + str3 + ".htm\">");
 				index.WriteLine("<img border=\"0\" src=\"");
 				index.WriteLine(thumbSrc);
-				index.WriteLine("\"width=\"" + Conversions.ToString(thumbWidth) + "\" height=\"" + Conversions.ToString(thumbHeight) + "\">");
+				index.WriteLine("\"width=\"" + Conversions.ToString(thumbWidth) + "\" height=\"" + Conversions.ToString(thumbHeight) + "\"></a>");
 			}
 			index.WriteLine(this.txtScript2.Text);
 			index.WriteLine("</CENTER></BODY>");
@@ -842,6 +847,11 @@ namespace WindowsApplication1
 
 		private void BW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				this.lblInfo.Text = e.Error.Message;
+				return;
+			}
 			this.lblInfo.Text = Language.Labels[0x19];
 			Process.Start(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "index.htm");
 			this.progres1.Value = this.progres1.Maximum;
@@ -892,6 +902,10 @@ namespace WindowsApplication1
 
 		private void btVytvorit_Click(object sender, EventArgs e)
 		{
+			if (this.BW.IsBusy)
+			{
+				return;
+			}
 			if (Operators.CompareString(this.txtNazevGalerie.Text, "", false) != 0)
 			{
 				this.nazevGalerie = this.txtNazevGalerie.Text;
@@ -905,6 +919,10 @@ namespace WindowsApplication1
 			{
 				if (Directory.Exists(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie))
 				{
+					if (Interaction.MsgBox(Language.Labels[0x1b] + this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie, MsgBoxStyle.YesNo, "") != MsgBoxResult.Yes)
+					{
+						return;
+					}
 					Directory.Delete(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie, true);
 				}
 			}
@@ -938,34 +956,53 @@ namespace WindowsApplication1
 
 		private void Form1_DragDrop(object sender, DragEventArgs e)
 		{
+			if (this.BW.IsBusy)
+			{
+				return;
+			}
 			this.lblPocet.Text = "Načítání souborů . . .";
 			this.lstObrazky.Items.Clear();
 			this.Nazev.Clear();
 			this.sWidth.Clear();
 			this.sHeight.Clear();
 			string[] dropped = (string[]) e.Data.GetData(DataFormats.FileDrop);
-			if (Directory.Exists(dropped[0]))
+			try
 			{
-				foreach (string str2 in dropped)
+				if (Directory.Exists(dropped[0]))
 				{
-					string fullPath = Path.GetFullPath(str2);
-					if (Directory.Exists(fullPath))
+					foreach (string str2 in dropped)
 					{
-						this.AdresarInput = fullPath;
-						foreach (string str3 in Directory.GetFiles(fullPath))
+						string fullPath = Path.GetFullPath(str2);
+						if (Directory.Exists(fullPath))
 						{
-							string extension = Path.GetExtension(str3);
-							if (((((Operators.CompareString(extension, ".jpg", false) == 0) || (Operators.CompareString(extension, ".JPG", false) == 0)) || ((Operators.CompareString(extension, ".bmp", false) == 0) || (Operators.CompareString(extension, ".BMP", false) == 0))) || (((Operators.CompareString(extension, ".png", false) == 0) || (Operators.CompareString(extension, ".PNG", false) == 0)) || ((Operators.CompareString(extension, ".gif", false) == 0) || (Operators.CompareString(extension, ".GIF", false) == 0)))))
+							this.AdresarInput = fullPath;
+							foreach (string str3 in Directory.GetFiles(fullPath))
 							{
-								this.Nazev.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
-								Bitmap bitmap = new Bitmap(Path.GetFullPath(str3));
-								this.sWidth.Add(Conversions.ToInteger(bitmap.Width.ToString()));
-								this.sHeight.Add(Conversions.ToInteger(bitmap.Height.ToString()));
-								this.lstObrazky.Items.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
+								string extension = Path.GetExtension(str3);
+								if (((((Operators.CompareString(extension, ".jpg", false) == 0) || (Operators.CompareString(extension, ".JPG", false) == 0)) || ((Operators.CompareString(extension, ".bmp", false) == 0) || (Operators.CompareString(extension, ".BMP", false) == 0))) || (((Operators.CompareString(extension, ".png", false) == 0) || (Operators.CompareString(extension, ".PNG", false) == 0)) || ((Operators.CompareString(extension, ".gif", false) == 0) || (Operators.CompareString(extension, ".GIF", false) == 0)))))
+								{
+									this.Nazev.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
+									Bitmap bitmap = new Bitmap(Path.GetFullPath(str3));
+									this.sWidth.Add(Conversions.ToInteger(bitmap.Width.ToString()));
+									this.sHeight.Add(Conversions.ToInteger(bitmap.Height.ToString()));
+									bitmap.Dispose();
+									this.lstObrazky.Items.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
+								}
 							}
+							break;
 						}
 					}
 				}
+			}
+			catch (Exception exception)
+			{
+				ProjectData.SetProjectError(exception);
+				Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, "");
+				this.lstObrazky.Items.Clear();
+				this.Nazev.Clear();
+				this.sWidth.Clear();
+				this.sHeight.Clear();
+				ProjectData.ClearProjectError();
 			}
 			this.PrazdnaGalerie();
 			My.MySettingsProperty.Settings.setAktualniAdresar = this.AdresarInput;
@@ -998,7 +1035,21 @@ namespace WindowsApplication1
 			this.AdresarInput = My.MySettingsProperty.Settings.setAktualniAdresar;
 			if (Directory.Exists(this.AdresarInput))
 			{
-				this.NaplnitSeznam();
+				try
+				{
+					this.NaplnitSeznam();
+				}
+				catch (Exception exception)
+				{
+					ProjectData.SetProjectError(exception);
+					Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, "");
+					this.lstObrazky.Items.Clear();
+					this.Nazev.Clear();
+					this.sWidth.Clear();
+					this.sHeight.Clear();
+					this.PrazdnaGalerie();
+					ProjectData.ClearProjectError();
+				}
 			}
 			else
 			{
@@ -1008,7 +1059,7 @@ namespace WindowsApplication1
 
 		private void Form1_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			if (this.FBD.ShowDialog() == DialogResult.OK)
+			if (!this.BW.IsBusy && this.FBD.ShowDialog() == DialogResult.OK)
 			{
 				try
 				{
@@ -1026,6 +1077,12 @@ namespace WindowsApplication1
 				catch (Exception exception)
 				{
 					ProjectData.SetProjectError(exception);
+					Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, "");
+					this.lstObrazky.Items.Clear();
+					this.Nazev.Clear();
+					this.sWidth.Clear();
+					this.sHeight.Clear();
+					this.PrazdnaGalerie();
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -1033,11 +1090,16 @@ namespace WindowsApplication1
 
 		private void lstObrazky_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			if (this.lstObrazky.SelectedItem == null)
+			{
+				return;
+			}
 			this.lblObrazek.Text = Conversions.ToString(this.lstObrazky.SelectedItem);
 			this.aktualniObrazek = Conversions.ToString(Operators.ConcatenateObject(this.AdresarInput + Path.DirectorySeparatorChar, this.lstObrazky.SelectedItem));
 			this.picUkaz.ImageLocation = this.aktualniObrazek;
 			Bitmap bitmap = new Bitmap(this.aktualniObrazek);
 			this.picInfo.Text = "size: " + Conversions.ToString(bitmap.Width) + "; " + Conversions.ToString(bitmap.Height) + "| " + bitmap.PixelFormat.ToString();
+			bitmap.Dispose();
 		}
 
 		private void NaplnitSeznam()
@@ -1054,6 +1116,7 @@ namespace WindowsApplication1
 					bitmap = new Bitmap(Path.GetFullPath(str3));
 					this.sWidth.Add(Conversions.ToInteger(bitmap.Width.ToString()));
 					this.sHeight.Add(Conversions.ToInteger(bitmap.Height.ToString()));
+					bitmap.Dispose();
 					this.lstObrazky.Items.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
 				}
 			}
