@@ -23,7 +23,8 @@ namespace Microsoft.VisualBasic
 		public static MsgBoxResult MsgBox(object Prompt, MsgBoxStyle Buttons, object Title)
 		{
 			MessageBoxIcon icon = (Buttons & MsgBoxStyle.Critical) != 0 ? MessageBoxIcon.Error : MessageBoxIcon.None;
-			return (MsgBoxResult)MessageBox.Show(Convert.ToString(Prompt), Convert.ToString(Title), (MessageBoxButtons)(Buttons & MsgBoxStyle.YesNo), icon);
+			MessageBoxButtons buttons = (Buttons & MsgBoxStyle.YesNo) != 0 ? MessageBoxButtons.YesNo : MessageBoxButtons.OK;
+			return (MsgBoxResult)MessageBox.Show(Convert.ToString(Prompt), Convert.ToString(Title), buttons, icon);
 		}
 	}
 }

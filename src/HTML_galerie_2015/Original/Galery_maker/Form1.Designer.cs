@@ -954,6 +954,16 @@ namespace WindowsApplication1
 			}
 		}
 
+		// A folder that fails to load is reported and leaves the list empty.
+		private void ChybaNacitani(Exception exception)
+		{
+			Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, "");
+			this.lstObrazky.Items.Clear();
+			this.Nazev.Clear();
+			this.sWidth.Clear();
+			this.sHeight.Clear();
+		}
+
 		private void Form1_DragDrop(object sender, DragEventArgs e)
 		{
 			if (this.BW.IsBusy)
@@ -997,11 +1007,7 @@ namespace WindowsApplication1
 			catch (Exception exception)
 			{
 				ProjectData.SetProjectError(exception);
-				Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, "");
-				this.lstObrazky.Items.Clear();
-				this.Nazev.Clear();
-				this.sWidth.Clear();
-				this.sHeight.Clear();
+				this.ChybaNacitani(exception);
 				ProjectData.ClearProjectError();
 			}
 			this.PrazdnaGalerie();
@@ -1042,11 +1048,7 @@ namespace WindowsApplication1
 				catch (Exception exception)
 				{
 					ProjectData.SetProjectError(exception);
-					Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, "");
-					this.lstObrazky.Items.Clear();
-					this.Nazev.Clear();
-					this.sWidth.Clear();
-					this.sHeight.Clear();
+					this.ChybaNacitani(exception);
 					this.PrazdnaGalerie();
 					ProjectData.ClearProjectError();
 				}
@@ -1077,11 +1079,7 @@ namespace WindowsApplication1
 				catch (Exception exception)
 				{
 					ProjectData.SetProjectError(exception);
-					Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, "");
-					this.lstObrazky.Items.Clear();
-					this.Nazev.Clear();
-					this.sWidth.Clear();
-					this.sHeight.Clear();
+					this.ChybaNacitani(exception);
 					this.PrazdnaGalerie();
 					ProjectData.ClearProjectError();
 				}
