@@ -27,7 +27,7 @@ namespace WindowsApplication1
 			this.Nazev = new List<string>();
 			this.sWidth = new List<int>();
 			this.sHeight = new List<int>();
-			this.Jazyk = Encoding.GetEncoding(0x4e2);
+			this.Kodovani = Encoding.GetEncoding(0x4e2);
 			this.PocetFotekNaRadek = 3;
 			this.InitializeComponent();
 		}
@@ -60,7 +60,7 @@ namespace WindowsApplication1
 			this.lblObrazek = new Label();
 			this.Label1 = new Label();
 			this.lblPocet = new Label();
-			this.r1 = new RadioButton();
+			this.radZmenseni = new RadioButton();
 			this.BW = new BackgroundWorker();
 			this.progres1 = new ProgressBar();
 			this.FBD = new FolderBrowserDialog();
@@ -68,7 +68,7 @@ namespace WindowsApplication1
 			this.lblInfo = new Label();
 			this.Panel1 = new Panel();
 			this.Label3 = new Label();
-			this.r2 = new RadioButton();
+			this.radMaxSirka = new RadioButton();
 			this.nmZmenseni = new NumericUpDown();
 			this.nmMaxSirka = new NumericUpDown();
 			this.Panel2 = new Panel();
@@ -186,17 +186,17 @@ namespace WindowsApplication1
 			this.lblPocet.Text = "Seznam fotografií je prázdný";
 			this.lblPocet.TextAlign = ContentAlignment.MiddleCenter;
 			// 
-			// r1
+			// radZmenseni
 			// 
-			this.r1.AutoSize = true;
-			this.r1.Checked = true;
-			this.r1.Location = new Point(3, 23);
-			this.r1.Name = "r1";
-			this.r1.Size = new Size(135, 17);
-			this.r1.TabIndex = 13;
-			this.r1.TabStop = true;
-			this.r1.Text = "Procentuální zmenšení";
-			this.r1.UseVisualStyleBackColor = true;
+			this.radZmenseni.AutoSize = true;
+			this.radZmenseni.Checked = true;
+			this.radZmenseni.Location = new Point(3, 23);
+			this.radZmenseni.Name = "radZmenseni";
+			this.radZmenseni.Size = new Size(135, 17);
+			this.radZmenseni.TabIndex = 13;
+			this.radZmenseni.TabStop = true;
+			this.radZmenseni.Text = "Procentuální zmenšení";
+			this.radZmenseni.UseVisualStyleBackColor = true;
 			// 
 			// progres1
 			// 
@@ -233,8 +233,8 @@ namespace WindowsApplication1
 			// 
 			this.Panel1.BorderStyle = BorderStyle.FixedSingle;
 			this.Panel1.Controls.Add(this.Label3);
-			this.Panel1.Controls.Add(this.r2);
-			this.Panel1.Controls.Add(this.r1);
+			this.Panel1.Controls.Add(this.radMaxSirka);
+			this.Panel1.Controls.Add(this.radZmenseni);
 			this.Panel1.Controls.Add(this.nmZmenseni);
 			this.Panel1.Controls.Add(this.nmMaxSirka);
 			this.Panel1.Location = new Point(5, 160);
@@ -253,17 +253,17 @@ namespace WindowsApplication1
 			this.Label3.Text = "Úprava fotografie před exportem";
 			this.Label3.TextAlign = ContentAlignment.MiddleCenter;
 			// 
-			// r2
+			// radMaxSirka
 			// 
-			this.r2.AutoSize = true;
-			this.r2.Checked = My.MySettings.Default.setRadMaxSirka;
-			this.r2.DataBindings.Add(new Binding("Checked", My.MySettings.Default, "setRadMaxSirka", true, DataSourceUpdateMode.OnPropertyChanged));
-			this.r2.Location = new Point(3, 49);
-			this.r2.Name = "r2";
-			this.r2.Size = new Size(101, 17);
-			this.r2.TabIndex = 14;
-			this.r2.Text = "Maximální šířka";
-			this.r2.UseVisualStyleBackColor = true;
+			this.radMaxSirka.AutoSize = true;
+			this.radMaxSirka.Checked = My.MySettings.Default.setRadMaxSirka;
+			this.radMaxSirka.DataBindings.Add(new Binding("Checked", My.MySettings.Default, "setRadMaxSirka", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.radMaxSirka.Location = new Point(3, 49);
+			this.radMaxSirka.Name = "radMaxSirka";
+			this.radMaxSirka.Size = new Size(101, 17);
+			this.radMaxSirka.TabIndex = 14;
+			this.radMaxSirka.Text = "Maximální šířka";
+			this.radMaxSirka.UseVisualStyleBackColor = true;
 			// 
 			// nmZmenseni
 			// 
@@ -704,7 +704,7 @@ namespace WindowsApplication1
 				ProjectData.ClearProjectError();
 				throw;
 			}
-			StreamWriter index = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "index.htm", false, this.Jazyk);
+			StreamWriter index = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "index.htm", false, this.Kodovani);
 			index.WriteLine("<meta http-equiv=\"Content-Language\" content=\"cs\">");
 			index.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1250\">");
 			index.WriteLine("<title>Galerie</title>");
@@ -728,12 +728,12 @@ namespace WindowsApplication1
 					{
 						image = Image.FromFile(this.AdresarInput + Path.DirectorySeparatorChar + fileName);
 					}
-					if (this.r1.Checked)
+					if (this.radZmenseni.Checked)
 					{
 						newWidth = checked((int)Math.Round(width / 100.0 * Convert.ToDouble(this.nmZmenseni.Value)));
 						newHeight = checked((int)Math.Round(height / 100.0 * Convert.ToDouble(this.nmZmenseni.Value)));
 					}
-					if (this.r2.Checked)
+					if (this.radMaxSirka.Checked)
 					{
 						newWidth = Convert.ToInt32(this.nmMaxSirka.Value);
 						double ratio = Convert.ToDouble(decimal.Divide(width, this.nmMaxSirka.Value));
@@ -782,7 +782,7 @@ namespace WindowsApplication1
 					string str6 = this.Nazev[i + 1];
 					str5 = Path.GetFileNameWithoutExtension(str6) + ".htm";
 				}
-				StreamWriter writer = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + str3 + ".htm", false, this.Jazyk);
+				StreamWriter writer = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + str3 + ".htm", false, this.Kodovani);
 				writer.WriteLine("<meta http-equiv=\"Content-Language\" content=\"cs\">");
 				writer.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1250\">");
 				writer.WriteLine("<title>Galerie</title>");
@@ -1121,7 +1121,7 @@ namespace WindowsApplication1
 			this.PrazdnaGalerie();
 		}
 
-		private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
+		private void nmPocetFotekNaRAdek_ValueChanged(object sender, EventArgs e)
 		{
 			this.PocetFotekNaRadek = Convert.ToInt32(this.nmPocetFotekNaRAdek.Value);
 		}
@@ -1153,9 +1153,9 @@ namespace WindowsApplication1
 			}
 		}
 
-		private void r1_CheckedChanged(object sender, EventArgs e)
+		private void radZmenseni_CheckedChanged(object sender, EventArgs e)
 		{
-			if (this.r1.Checked)
+			if (this.radZmenseni.Checked)
 			{
 				this.nmZmenseni.Visible = true;
 				this.nmMaxSirka.Visible = false;
@@ -1477,25 +1477,25 @@ namespace WindowsApplication1
 			}
 		}
 
-		internal virtual RadioButton r1
+		internal virtual RadioButton radZmenseni
 		{
 			[DebuggerNonUserCode]
 			get
 			{
-				return this._r1;
+				return this._radZmenseni;
 			}
 			[DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.r1_CheckedChanged);
-				if (this._r1 != null)
+				EventHandler handler = new EventHandler(this.radZmenseni_CheckedChanged);
+				if (this._radZmenseni != null)
 				{
-					this._r1.CheckedChanged -= handler;
+					this._radZmenseni.CheckedChanged -= handler;
 				}
-				this._r1 = value;
-				if (this._r1 != null)
+				this._radZmenseni = value;
+				if (this._radZmenseni != null)
 				{
-					this._r1.CheckedChanged += handler;
+					this._radZmenseni.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1546,17 +1546,17 @@ namespace WindowsApplication1
 			}
 		}
 
-		internal virtual RadioButton r2
+		internal virtual RadioButton radMaxSirka
 		{
 			[DebuggerNonUserCode]
 			get
 			{
-				return this._r2;
+				return this._radMaxSirka;
 			}
 			[DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				this._r2 = value;
+				this._radMaxSirka = value;
 			}
 		}
 
@@ -1570,7 +1570,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.NumericUpDown1_ValueChanged);
+				EventHandler handler = new EventHandler(this.nmPocetFotekNaRAdek_ValueChanged);
 				if (this._nmPocetFotekNaRAdek != null)
 				{
 					this._nmPocetFotekNaRAdek.ValueChanged -= handler;
@@ -2047,7 +2047,7 @@ namespace WindowsApplication1
 		private FolderBrowserDialog _fbdialog;
 		private FolderBrowserDialog _FBD;
 		private ImageList _imglist;
-		private Encoding Jazyk;
+		private Encoding Kodovani;
 		private Label _Label1;
 		private Label _Label10;
 		private Label _Label3;
@@ -2079,8 +2079,8 @@ namespace WindowsApplication1
 		private Panel _pnlWork;
 		private int PocetFotekNaRadek;
 		private ProgressBar _progres1;
-		private RadioButton _r1;
-		private RadioButton _r2;
+		private RadioButton _radZmenseni;
+		private RadioButton _radMaxSirka;
 		private RadioButton _radNastaveni;
 		private RadioButton _radViewer;
 		private TextBox _txtAdresarOutput;

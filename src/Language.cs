@@ -134,8 +134,8 @@ namespace WindowsApplication1
 			
 			global::WindowsApplication1.My.MyProject.Forms.Form1.chneupravovat.Text = Labels[10];
 			global::WindowsApplication1.My.MyProject.Forms.Form1.Label3.Text = Labels[11];
-			global::WindowsApplication1.My.MyProject.Forms.Form1.r1.Text = Labels[12];
-			global::WindowsApplication1.My.MyProject.Forms.Form1.r2.Text = Labels[13];
+			global::WindowsApplication1.My.MyProject.Forms.Form1.radZmenseni.Text = Labels[12];
+			global::WindowsApplication1.My.MyProject.Forms.Form1.radMaxSirka.Text = Labels[13];
 			
 			global::WindowsApplication1.My.MyProject.Forms.Form1.Label9.Text = Labels[14];
 			global::WindowsApplication1.My.MyProject.Forms.Form1.Label10.Text = Labels[15];

@@ -197,7 +197,7 @@ namespace AlbumMaker.Tests
 		{
 			Form1 form = Start();
 			form.radNastaveni.PerformClick();
-			form.r2.Checked = true;
+			form.radMaxSirka.Checked = true;
 			Assert.True(form.nmMaxSirka.Visible);
 			Assert.False(form.nmZmenseni.Visible);
 			form.chneupravovat.Checked = true;
