@@ -760,8 +760,7 @@ namespace WindowsApplication1
 				catch (Exception exception)
 				{
 					ProjectData.SetProjectError(exception);
-					Exception exception2 = exception;
-					Interaction.MsgBox(Language.Labels[0x18] + exception2.Message, MsgBoxStyle.Critical, "");
+					Interaction.MsgBox(Language.Labels[0x18] + exception.Message, MsgBoxStyle.Critical, "");
 					this.BW.CancelAsync();
 					thumbSrc = null;
 					ProjectData.ClearProjectError();
@@ -769,20 +768,18 @@ namespace WindowsApplication1
 				image?.Dispose();
 				resized?.Dispose();
 				thumb?.Dispose();
-				string str3 = Path.GetFileNameWithoutExtension(fileName);
-				string str4 = "";
-				string str5 = "";
+				string pageName = Path.GetFileNameWithoutExtension(fileName);
+				string previousPage = "";
+				string nextPage = "";
 				if (i > 0)
 				{
-					string str = this.Nazev[i - 1];
-					str4 = Path.GetFileNameWithoutExtension(str) + ".htm";
+					previousPage = Path.GetFileNameWithoutExtension(this.Nazev[i - 1]) + ".htm";
 				}
 				if (i < lastIndex)
 				{
-					string str6 = this.Nazev[i + 1];
-					str5 = Path.GetFileNameWithoutExtension(str6) + ".htm";
+					nextPage = Path.GetFileNameWithoutExtension(this.Nazev[i + 1]) + ".htm";
 				}
-				StreamWriter writer = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + str3 + ".htm", false, this.Kodovani);
+				StreamWriter writer = new StreamWriter(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + pageName + ".htm", false, this.Kodovani);
 				writer.WriteLine("<meta http-equiv=\"Content-Language\" content=\"cs\">");
 				writer.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1250\">");
 				writer.WriteLine("<title>Galerie</title>");
@@ -805,13 +802,13 @@ namespace WindowsApplication1
 				if (i > 0)
 				{
 					writer.WriteLine("<td width=\"115\" align=\"center\"><b><font face=\"Tahoma\"><a href=\"");
-					writer.WriteLine(str4);
+					writer.WriteLine(previousPage);
 					writer.WriteLine("\">" + Language.TPredchozi + "</a></font></b></td>");
 				}
 				if (i < lastIndex)
 				{
 					writer.WriteLine("<td width=\"115\" align=\"center\"><b><font face=\"Tahoma\"><a href=\"");
-					writer.WriteLine(str5);
+					writer.WriteLine(nextPage);
 					writer.WriteLine("\">" + Language.TDalsi + "</a></font>");
 				}
 				writer.WriteLine("</b></td></tr></table></div><p align=\"center\">");
@@ -829,7 +826,7 @@ namespace WindowsApplication1
 					index.WriteLine("</p>");
 				}
 				counter++;
-				index.WriteLine("<a href=\"" + str3 + ".htm\">");
+				index.WriteLine("<a href=\"" + pageName + ".htm\">");
 				index.WriteLine("<img border=\"0\" src=\"");
 				index.WriteLine(thumbSrc);
 				index.WriteLine("\"width=\"" + Conversions.ToString(thumbWidth) + "\" height=\"" + Conversions.ToString(thumbHeight) + "\"></a>");
@@ -980,23 +977,23 @@ namespace WindowsApplication1
 			{
 				if (Directory.Exists(dropped[0]))
 				{
-					foreach (string str2 in dropped)
+					foreach (string droppedPath in dropped)
 					{
-						string fullPath = Path.GetFullPath(str2);
+						string fullPath = Path.GetFullPath(droppedPath);
 						if (Directory.Exists(fullPath))
 						{
 							this.AdresarInput = fullPath;
-							foreach (string str3 in Directory.GetFiles(fullPath))
+							foreach (string file in Directory.GetFiles(fullPath))
 							{
-								string extension = Path.GetExtension(str3);
+								string extension = Path.GetExtension(file);
 								if (((((Operators.CompareString(extension, ".jpg", false) == 0) || (Operators.CompareString(extension, ".JPG", false) == 0)) || ((Operators.CompareString(extension, ".bmp", false) == 0) || (Operators.CompareString(extension, ".BMP", false) == 0))) || (((Operators.CompareString(extension, ".png", false) == 0) || (Operators.CompareString(extension, ".PNG", false) == 0)) || ((Operators.CompareString(extension, ".gif", false) == 0) || (Operators.CompareString(extension, ".GIF", false) == 0)))))
 								{
-									this.Nazev.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
-									Bitmap bitmap = new Bitmap(Path.GetFullPath(str3));
+									this.Nazev.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
+									Bitmap bitmap = new Bitmap(Path.GetFullPath(file));
 									this.sWidth.Add(Conversions.ToInteger(bitmap.Width.ToString()));
 									this.sHeight.Add(Conversions.ToInteger(bitmap.Height.ToString()));
 									bitmap.Dispose();
-									this.lstObrazky.Items.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
+									this.lstObrazky.Items.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
 								}
 							}
 							break;
@@ -1105,17 +1102,17 @@ namespace WindowsApplication1
 			this.lstObrazky.Items.Clear();
 			string extension = "";
 			Bitmap bitmap = null;
-			foreach (string str3 in Directory.GetFiles(this.AdresarInput))
+			foreach (string file in Directory.GetFiles(this.AdresarInput))
 			{
-				extension = Path.GetExtension(str3);
+				extension = Path.GetExtension(file);
 				if (((((Operators.CompareString(extension, ".jpg", false) == 0) || (Operators.CompareString(extension, ".JPG", false) == 0)) || ((Operators.CompareString(extension, ".bmp", false) == 0) || (Operators.CompareString(extension, ".BMP", false) == 0))) || (((Operators.CompareString(extension, ".png", false) == 0) || (Operators.CompareString(extension, ".PNG", false) == 0)) || ((Operators.CompareString(extension, ".gif", false) == 0) || (Operators.CompareString(extension, ".GIF", false) == 0)))))
 				{
-					this.Nazev.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
-					bitmap = new Bitmap(Path.GetFullPath(str3));
+					this.Nazev.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
+					bitmap = new Bitmap(Path.GetFullPath(file));
 					this.sWidth.Add(Conversions.ToInteger(bitmap.Width.ToString()));
 					this.sHeight.Add(Conversions.ToInteger(bitmap.Height.ToString()));
 					bitmap.Dispose();
-					this.lstObrazky.Items.Add(Path.GetFullPath(str3).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
+					this.lstObrazky.Items.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
 				}
 			}
 			this.PrazdnaGalerie();
@@ -1379,21 +1376,21 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				RunWorkerCompletedEventHandler handler = new RunWorkerCompletedEventHandler(this.BW_RunWorkerCompleted);
-				DoWorkEventHandler handler2 = new DoWorkEventHandler(this.BW_DoWork);
-				ProgressChangedEventHandler handler3 = new ProgressChangedEventHandler(this.BW_ProgressChanged);
+				RunWorkerCompletedEventHandler completedHandler = new RunWorkerCompletedEventHandler(this.BW_RunWorkerCompleted);
+				DoWorkEventHandler doWorkHandler = new DoWorkEventHandler(this.BW_DoWork);
+				ProgressChangedEventHandler progressHandler = new ProgressChangedEventHandler(this.BW_ProgressChanged);
 				if (this._BW != null)
 				{
-					this._BW.RunWorkerCompleted -= handler;
-					this._BW.DoWork -= handler2;
-					this._BW.ProgressChanged -= handler3;
+					this._BW.RunWorkerCompleted -= completedHandler;
+					this._BW.DoWork -= doWorkHandler;
+					this._BW.ProgressChanged -= progressHandler;
 				}
 				this._BW = value;
 				if (this._BW != null)
 				{
-					this._BW.RunWorkerCompleted += handler;
-					this._BW.DoWork += handler2;
-					this._BW.ProgressChanged += handler3;
+					this._BW.RunWorkerCompleted += completedHandler;
+					this._BW.DoWork += doWorkHandler;
+					this._BW.ProgressChanged += progressHandler;
 				}
 			}
 		}
