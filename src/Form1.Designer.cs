@@ -27,7 +27,7 @@ namespace WindowsApplication1
 			this.Nazev = new List<string>();
 			this.sWidth = new List<int>();
 			this.sHeight = new List<int>();
-			this.Kodovani = Encoding.GetEncoding(0x4e2);
+			this.Kodovani = Encoding.GetEncoding(1250);
 			this.PocetFotekNaRadek = 3;
 			this.InitializeComponent();
 		}
@@ -760,7 +760,7 @@ namespace WindowsApplication1
 				catch (Exception exception)
 				{
 					ProjectData.SetProjectError(exception);
-					Interaction.MsgBox(Language.Labels[0x18] + exception.Message, MsgBoxStyle.Critical, "");
+					Interaction.MsgBox(Language.Labels[24] + exception.Message, MsgBoxStyle.Critical, "");
 					this.BW.CancelAsync();
 					thumbSrc = null;
 					ProjectData.ClearProjectError();
@@ -849,7 +849,7 @@ namespace WindowsApplication1
 				this.lblInfo.Text = e.Error.Message;
 				return;
 			}
-			this.lblInfo.Text = Language.Labels[0x19];
+			this.lblInfo.Text = Language.Labels[25];
 			Process.Start(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie + Path.DirectorySeparatorChar + "index.htm");
 			this.progres1.Value = this.progres1.Maximum;
 		}
@@ -916,7 +916,7 @@ namespace WindowsApplication1
 			{
 				if (Directory.Exists(this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie))
 				{
-					if (Interaction.MsgBox(Language.Labels[0x1b] + this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie, MsgBoxStyle.YesNo, "") != MsgBoxResult.Yes)
+					if (Interaction.MsgBox(Language.Labels[27] + this.txtAdresarOutput.Text + Path.DirectorySeparatorChar + this.nazevGalerie, MsgBoxStyle.YesNo, "") != MsgBoxResult.Yes)
 					{
 						return;
 					}
@@ -926,12 +926,12 @@ namespace WindowsApplication1
 			catch (Exception exception)
 			{
 				ProjectData.SetProjectError(exception);
-				Interaction.MsgBox(Language.Labels[0x16], MsgBoxStyle.Critical, "Chyba 02");
+				Interaction.MsgBox(Language.Labels[22], MsgBoxStyle.Critical, "Chyba 02");
 				ProjectData.ClearProjectError();
 				return;
 			}
 			this.pnlWork.Visible = true;
-			this.lblInfo.Text = Language.Labels[0x17];
+			this.lblInfo.Text = Language.Labels[23];
 			this.progres1.Value = 0;
 			this.progres1.Maximum = this.lstObrazky.Items.Count;
 			this.BW.WorkerSupportsCancellation = true;
@@ -990,8 +990,8 @@ namespace WindowsApplication1
 								{
 									this.Nazev.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
 									Bitmap bitmap = new Bitmap(Path.GetFullPath(file));
-									this.sWidth.Add(Conversions.ToInteger(bitmap.Width.ToString()));
-									this.sHeight.Add(Conversions.ToInteger(bitmap.Height.ToString()));
+									this.sWidth.Add(bitmap.Width);
+									this.sHeight.Add(bitmap.Height);
 									bitmap.Dispose();
 									this.lstObrazky.Items.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
 								}
@@ -1109,8 +1109,8 @@ namespace WindowsApplication1
 				{
 					this.Nazev.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
 					bitmap = new Bitmap(Path.GetFullPath(file));
-					this.sWidth.Add(Conversions.ToInteger(bitmap.Width.ToString()));
-					this.sHeight.Add(Conversions.ToInteger(bitmap.Height.ToString()));
+					this.sWidth.Add(bitmap.Width);
+					this.sHeight.Add(bitmap.Height);
 					bitmap.Dispose();
 					this.lstObrazky.Items.Add(Path.GetFullPath(file).Split(new char[] { Path.DirectorySeparatorChar }).Last<string>());
 				}
@@ -1132,7 +1132,7 @@ namespace WindowsApplication1
 		{
 			if (this.lstObrazky.Items.Count == 0)
 			{
-				this.lblPocet.Text = Language.Labels[0x14];
+				this.lblPocet.Text = Language.Labels[20];
 				this.btVytvorit.Visible = false;
 				this.pnlNastaveni.Visible = false;
 				this.pnlViewer.Visible = false;
@@ -1142,7 +1142,7 @@ namespace WindowsApplication1
 			}
 			else
 			{
-				this.lblPocet.Text = Language.Labels[0x15] + Conversions.ToString(this.lstObrazky.Items.Count);
+				this.lblPocet.Text = Language.Labels[21] + Conversions.ToString(this.lstObrazky.Items.Count);
 				this.btVytvorit.Visible = true;
 				this.pnlWork.Visible = false;
 				this.radViewer.Visible = true;
@@ -1186,7 +1186,7 @@ namespace WindowsApplication1
 		{
 			if (Operators.CompareString(this.txtNazevGalerie.Text, "", false) == 0)
 			{
-				this.nazevGalerie = Language.Labels[0x1a];
+				this.nazevGalerie = Language.Labels[26];
 			}
 		}
 

@@ -25,8 +25,8 @@ namespace WindowsApplication1
 				case 1:
 					{
 						WindowsApplication1.My.MySettingsProperty.Settings.setJazyk = "CZ";
-						global::WindowsApplication1.My.MyProject.Forms.Form1.btLng.Image = (global::System.Drawing.Image) global::WindowsApplication1.My.Resources.Resources.CZ;
-						global::WindowsApplication1.My.MyProject.Forms.Form1.BackgroundImage = (global::System.Drawing.Image) global::WindowsApplication1.My.Resources.Resources.drg;
+						global::WindowsApplication1.My.MyProject.Forms.Form1.btLng.Image = global::WindowsApplication1.My.Resources.Resources.CZ;
+						global::WindowsApplication1.My.MyProject.Forms.Form1.BackgroundImage = global::WindowsApplication1.My.Resources.Resources.drg;
 						Labels[1] = "Seznam fotografií je prázdný";
 						Labels[2] = "Vytvořit album";
 						Labels[3] = "Nastavení výstupu";
@@ -71,8 +71,8 @@ namespace WindowsApplication1
 				case 2:
 					{
 						WindowsApplication1.My.MySettingsProperty.Settings.setJazyk = "EN";
-						global::WindowsApplication1.My.MyProject.Forms.Form1.btLng.Image = (global::System.Drawing.Image)global::WindowsApplication1.My.Resources.Resources.UK;
-						global::WindowsApplication1.My.MyProject.Forms.Form1.BackgroundImage = (global::System.Drawing.Image)global::WindowsApplication1.My.Resources.Resources.drgEN;
+						global::WindowsApplication1.My.MyProject.Forms.Form1.btLng.Image = global::WindowsApplication1.My.Resources.Resources.UK;
+						global::WindowsApplication1.My.MyProject.Forms.Form1.BackgroundImage = global::WindowsApplication1.My.Resources.Resources.drgEN;
 
 						Labels[1] = "List of photos is empty";
 						Labels[2] = "Make album";
