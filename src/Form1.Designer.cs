@@ -66,7 +66,7 @@ namespace WindowsApplication1
 			this.FBD = new FolderBrowserDialog();
 			this.btUpravVystupniAdresar = new Button();
 			this.lblInfo = new Label();
-			this.Panel1 = new Panel();
+			this.pnlUprava = new Panel();
 			this.Label3 = new Label();
 			this.radMaxSirka = new RadioButton();
 			this.nmZmenseni = new NumericUpDown();
@@ -103,7 +103,7 @@ namespace WindowsApplication1
 			this.PictureBox1 = new PictureBox();
 			this.btLng = new PictureBox();
 			((ISupportInitialize)this.picUkaz).BeginInit();
-			this.Panel1.SuspendLayout();
+			this.pnlUprava.SuspendLayout();
 			((ISupportInitialize)this.nmZmenseni).BeginInit();
 			((ISupportInitialize)this.nmMaxSirka).BeginInit();
 			this.Panel2.SuspendLayout();
@@ -229,18 +229,18 @@ namespace WindowsApplication1
 			this.lblInfo.TabIndex = 19;
 			this.lblInfo.TextAlign = ContentAlignment.MiddleCenter;
 			// 
-			// Panel1
+			// pnlUprava
 			// 
-			this.Panel1.BorderStyle = BorderStyle.FixedSingle;
-			this.Panel1.Controls.Add(this.Label3);
-			this.Panel1.Controls.Add(this.radMaxSirka);
-			this.Panel1.Controls.Add(this.radZmenseni);
-			this.Panel1.Controls.Add(this.nmZmenseni);
-			this.Panel1.Controls.Add(this.nmMaxSirka);
-			this.Panel1.Location = new Point(5, 160);
-			this.Panel1.Name = "Panel1";
-			this.Panel1.Size = new Size(199, 74);
-			this.Panel1.TabIndex = 20;
+			this.pnlUprava.BorderStyle = BorderStyle.FixedSingle;
+			this.pnlUprava.Controls.Add(this.Label3);
+			this.pnlUprava.Controls.Add(this.radMaxSirka);
+			this.pnlUprava.Controls.Add(this.radZmenseni);
+			this.pnlUprava.Controls.Add(this.nmZmenseni);
+			this.pnlUprava.Controls.Add(this.nmMaxSirka);
+			this.pnlUprava.Location = new Point(5, 160);
+			this.pnlUprava.Name = "pnlUprava";
+			this.pnlUprava.Size = new Size(199, 74);
+			this.pnlUprava.TabIndex = 20;
 			// 
 			// Label3
 			// 
@@ -466,7 +466,7 @@ namespace WindowsApplication1
 			this.pnlNastaveni.Controls.Add(this.chneupravovat);
 			this.pnlNastaveni.Controls.Add(this.Panel2);
 			this.pnlNastaveni.Controls.Add(this.Panel3);
-			this.pnlNastaveni.Controls.Add(this.Panel1);
+			this.pnlNastaveni.Controls.Add(this.pnlUprava);
 			this.pnlNastaveni.Location = new Point(223, 26);
 			this.pnlNastaveni.Name = "pnlNastaveni";
 			this.pnlNastaveni.Size = new Size(455, 317);
@@ -647,8 +647,8 @@ namespace WindowsApplication1
 			this.Name = "Form1";
 			this.Text = "Album maker";
 			((ISupportInitialize)this.picUkaz).EndInit();
-			this.Panel1.ResumeLayout(false);
-			this.Panel1.PerformLayout();
+			this.pnlUprava.ResumeLayout(false);
+			this.pnlUprava.PerformLayout();
 			((ISupportInitialize)this.nmZmenseni).EndInit();
 			((ISupportInitialize)this.nmMaxSirka).EndInit();
 			this.Panel2.ResumeLayout(false);
@@ -943,11 +943,11 @@ namespace WindowsApplication1
 		{
 			if (this.chneupravovat.Checked)
 			{
-				this.Panel1.Visible = false;
+				this.pnlUprava.Visible = false;
 			}
 			else
 			{
-				this.Panel1.Visible = true;
+				this.pnlUprava.Visible = true;
 			}
 		}
 
@@ -1799,17 +1799,17 @@ namespace WindowsApplication1
 			}
 		}
 
-		internal virtual Panel Panel1
+		internal virtual Panel pnlUprava
 		{
 			[DebuggerNonUserCode]
 			get
 			{
-				return this._Panel1;
+				return this._pnlUprava;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				this._Panel1 = value;
+				this._pnlUprava = value;
 			}
 		}
 
@@ -2063,7 +2063,7 @@ namespace WindowsApplication1
 		private NumericUpDown _nmMaxSirka;
 		private NumericUpDown _nmPocetFotekNaRAdek;
 		private NumericUpDown _nmZmenseni;
-		private Panel _Panel1;
+		private Panel _pnlUprava;
 		private Panel _Panel2;
 		private Panel _Panel3;
 		private Panel _Panel4;

@@ -201,7 +201,7 @@ namespace AlbumMaker.Tests
 			Assert.True(form.nmMaxSirka.Visible);
 			Assert.False(form.nmZmenseni.Visible);
 			form.chneupravovat.Checked = true;
-			Assert.False(form.Panel1.Visible);
+			Assert.False(form.pnlUprava.Visible);
 			form.txtNazevGalerie.Text = "Holiday";
 			form.nmPocetFotekNaRAdek.Value = 4;
 			form.btDokumenty.PerformClick();
